@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Windows;
 using System.Windows.Input;
 
@@ -12,12 +13,18 @@ namespace SimpleTest
 		public AlertCommand(MainWindowViewModel viewModel)
 		{
 			this.viewModel = viewModel;
+			viewModel.Customer.PropertyChanged += Customer_PropertyChanged;
+		}
+
+		void Customer_PropertyChanged(object sender, PropertyChangedEventArgs e)
+		{
+			if (CanExecuteChanged != null)
+				CanExecuteChanged(this, EventArgs.Empty);
 		}
 
 		public bool CanExecute(object parameter)
 		{
-			// Only polled when the UI requeries; CanExecuteChanged is never raised here, so a
-			// later name change does not update the button state.
+			// The UI requeries this when CanExecuteChanged is raised, on each change of the customer.
 			return !string.IsNullOrEmpty(viewModel.Customer.Name);
 		}
 
