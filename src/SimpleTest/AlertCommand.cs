@@ -8,7 +8,6 @@ namespace SimpleTest
 	public class AlertCommand : ICommand
 	{
 		MainWindowViewModel viewModel;
-		bool enabled;
 
 		public AlertCommand(MainWindowViewModel viewModel)
 		{
