@@ -1,6 +1,6 @@
 using System;
 
-namespace simpleTest
+namespace SimpleTest
 {
     class Program
     {
